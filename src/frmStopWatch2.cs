@@ -159,8 +159,9 @@ namespace AccurateStopWatch
 
         private void btnContinue_Click(object sender, EventArgs e)
         {
-            // TimeStarted is left unchanged here, so the shown time keeps measuring from the
-            // original start, including the interval while stopped.
+            // TimeStarted is moved back from now by the time shown at Stop, so the count goes on
+            // from there and the interval while stopped is not counted.
+            TimeStarted = DateTime.Now.Ticks - TimeElapsed.Ticks;
             Started = true;
             this.btnStart.Visible = true;    // show disabled start button
             this.btnStart.Enabled = false;

@@ -120,6 +120,21 @@ namespace AccurateStopWatch.Tests
         }
 
         [Fact]
+        public void ContinueLeavesOutTheStoppedTime()
+        {
+            this.Click("btnStart");
+            TimeSpan ran = this.Wait(300);
+            this.Click("btnStop");
+            TimeSpan paused = this.Wait(1500);
+            this.Click("btnContinue");
+            ran += this.Wait(300);
+            this.Click("btnStop");
+            Assert.True(this.ShownTime() < ran + TimeSpan.FromMilliseconds(200));
+            Assert.True(this.ShownTime() < ran + paused - TimeSpan.FromMilliseconds(700));
+            Assert.True(this.Find<Button>("btnContinue").Visible);
+        }
+
+        [Fact]
         public void ResetAndContinueRestartsFromZeroWithoutStopping()
         {
             this.Find<CheckBox>("cbxResetCont").Checked = true;
