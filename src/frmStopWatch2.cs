@@ -396,7 +396,7 @@ namespace AccurateStopWatch
             this.lblTimeElapsed.Location = new System.Drawing.Point(5, 48);
             this.lblTimeElapsed.Margin = new System.Windows.Forms.Padding(0);
             this.lblTimeElapsed.Name = "lblTimeElapsed";
-            this.lblTimeElapsed.Size = new System.Drawing.Size(290, 76);
+            this.lblTimeElapsed.Size = new System.Drawing.Size(290, 82);
             this.lblTimeElapsed.TabIndex = 0;
             this.lblTimeElapsed.Text = "00:00.00";
             this.lblTimeElapsed.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -427,7 +427,7 @@ namespace AccurateStopWatch
             this.lblCopyRight.Font = new System.Drawing.Font("Arial", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblCopyRight.Location = new System.Drawing.Point(1, 238);
             this.lblCopyRight.Name = "lblCopyRight";
-            this.lblCopyRight.Size = new System.Drawing.Size(302, 10);
+            this.lblCopyRight.Size = new System.Drawing.Size(302, 11);
             this.lblCopyRight.TabIndex = 3;
             this.lblCopyRight.Text = "Sam\'s (Accurate) StopWatch  -  Copyright (c) 2013  -  Sample Software";
             this.lblCopyRight.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -461,7 +461,7 @@ namespace AccurateStopWatch
             this.lblLocTime.Font = new System.Drawing.Font("Arial", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblLocTime.Location = new System.Drawing.Point(110, 14);
             this.lblLocTime.Name = "lblLocTime";
-            this.lblLocTime.Size = new System.Drawing.Size(96, 25);
+            this.lblLocTime.Size = new System.Drawing.Size(96, 30);
             this.lblLocTime.TabIndex = 6;
             this.lblLocTime.Text = "00:00:00";
             this.lblLocTime.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
