@@ -110,6 +110,7 @@ namespace AccurateStopWatch
         {
             AboutStopWatch AboutInfo = new AboutStopWatch();
             AboutInfo.ShowDialog();
+            AboutInfo.Dispose();
         }
         private void tmrStopWatch_Tick(object sender, EventArgs e)
         {
@@ -279,12 +280,14 @@ namespace AccurateStopWatch
             if(rbtnMainColor.Checked)
             {
                 //allow user to select apropriate Main Color
-                colorDialog1.ShowDialog();
-                // apply to form and labels and save to Settings
-                this.BackColor = colorDialog1.Color;
-                Settings.Default.frmBackColor = this.BackColor;
-                // save Settings
-                Settings.Default.Save();
+                // on OK apply to form and labels and save to Settings; Cancel changes nothing
+                if (colorDialog1.ShowDialog() == DialogResult.OK)
+                {
+                    this.BackColor = colorDialog1.Color;
+                    Settings.Default.frmBackColor = this.BackColor;
+                    // save Settings
+                    Settings.Default.Save();
+                }
                 // Unchecking lets the same choice be picked again later, because a radio button
                 // that is already checked raises no CheckedChanged. This assignment re-enters the
                 // handler with Checked false, which does nothing.
@@ -296,12 +299,14 @@ namespace AccurateStopWatch
             if (rbtnFaceBkColor.Checked)
             {
                 //allow user to select apropriate Clock Face Back Color
-                colorDialog1.ShowDialog();
-                // apply to form and labels and save to Settings
-                lblTimeElapsed.BackColor = colorDialog1.Color;
-                Settings.Default.faceBkColor = lblTimeElapsed.BackColor;
-                // save Settings
-                Settings.Default.Save();
+                // on OK apply to form and labels and save to Settings; Cancel changes nothing
+                if (colorDialog1.ShowDialog() == DialogResult.OK)
+                {
+                    lblTimeElapsed.BackColor = colorDialog1.Color;
+                    Settings.Default.faceBkColor = lblTimeElapsed.BackColor;
+                    // save Settings
+                    Settings.Default.Save();
+                }
                 // Cleared for the same reason as the main colour choice: so the option can be
                 // picked again.
                 this.rbtnFaceBkColor.Checked = false;
@@ -312,12 +317,14 @@ namespace AccurateStopWatch
             if (rbtnDigitsColor.Checked)
             {
                 //allow user to select apropriate Digit Fore Color
-                colorDialog1.ShowDialog();
-                // apply to form and labels and save to Settings
-                lblTimeElapsed.ForeColor = colorDialog1.Color;
-                Settings.Default.faceTxtColor = lblTimeElapsed.ForeColor;
-                // save Settings
-                Settings.Default.Save();
+                // on OK apply to form and labels and save to Settings; Cancel changes nothing
+                if (colorDialog1.ShowDialog() == DialogResult.OK)
+                {
+                    lblTimeElapsed.ForeColor = colorDialog1.Color;
+                    Settings.Default.faceTxtColor = lblTimeElapsed.ForeColor;
+                    // save Settings
+                    Settings.Default.Save();
+                }
                 // Cleared for the same reason as the main colour choice: so the option can be
                 // picked again.
                 this.rbtnDigitsColor.Checked = false;

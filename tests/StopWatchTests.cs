@@ -82,6 +82,27 @@ namespace AccurateStopWatch.Tests
             timer.Start();
         }
 
+        // Picks each colour option in turn and closes its colour dialog with the given button.
+        private void ChooseColours(string button)
+        {
+            foreach (string option in new[] { "rbtnMainColor", "rbtnFaceBkColor", "rbtnDigitsColor" })
+            {
+                this.CloseNextDialogWith(button);
+                this.Find<RadioButton>(option).Checked = true;
+            }
+        }
+
+        private void AssertColoursShownAndSaved(Color main, Color face, Color digits)
+        {
+            Assert.Equal(main, this.form.BackColor);
+            Assert.Equal(face, this.Find<Label>("lblTimeElapsed").BackColor);
+            Assert.Equal(digits, this.Find<Label>("lblTimeElapsed").ForeColor);
+            Settings.Default.Reload();
+            Assert.Equal(main, Settings.Default.frmBackColor);
+            Assert.Equal(face, Settings.Default.faceBkColor);
+            Assert.Equal(digits, Settings.Default.faceTxtColor);
+        }
+
         [Fact]
         public void StartShowsIconColoursAndTickingClock()
         {
@@ -237,20 +258,11 @@ namespace AccurateStopWatch.Tests
         [Fact]
         public void ColourChoicesComeFromTheDialogAndAreSaved()
         {
-            this.CloseNextDialogWith("OK");
-            this.Find<RadioButton>("rbtnMainColor").Checked = true;
-            this.CloseNextDialogWith("OK");
-            this.Find<RadioButton>("rbtnFaceBkColor").Checked = true;
-            this.CloseNextDialogWith("OK");
-            this.Find<RadioButton>("rbtnDigitsColor").Checked = true;
-            Assert.Equal(Color.LavenderBlush, this.form.BackColor);
-            Assert.Equal(Color.LavenderBlush, this.Find<Label>("lblTimeElapsed").BackColor);
-            Assert.Equal(Color.LavenderBlush, this.Find<Label>("lblTimeElapsed").ForeColor);
+            this.ChooseColours("Cancel");
+            this.AssertColoursShownAndSaved(Color.LightSteelBlue, Color.White, Color.Black);
+            this.ChooseColours("OK");
             Assert.False(this.Find<RadioButton>("rbtnMainColor").Checked);
-            Settings.Default.Reload();
-            Assert.Equal(Color.LavenderBlush, Settings.Default.frmBackColor);
-            Assert.Equal(Color.LavenderBlush, Settings.Default.faceBkColor);
-            Assert.Equal(Color.LavenderBlush, Settings.Default.faceTxtColor);
+            this.AssertColoursShownAndSaved(Color.LavenderBlush, Color.LavenderBlush, Color.LavenderBlush);
         }
 
         [Fact]
@@ -263,13 +275,7 @@ namespace AccurateStopWatch.Tests
             this.StartForm();
             Assert.Equal(Color.Red, this.form.BackColor);
             this.Find<RadioButton>("rbtnResetDefaults").Checked = true;
-            Assert.Equal(Color.LightSteelBlue, this.form.BackColor);
-            Assert.Equal(Color.White, this.Find<Label>("lblTimeElapsed").BackColor);
-            Assert.Equal(Color.Black, this.Find<Label>("lblTimeElapsed").ForeColor);
-            Settings.Default.Reload();
-            Assert.Equal(Color.LightSteelBlue, Settings.Default.frmBackColor);
-            Assert.Equal(Color.White, Settings.Default.faceBkColor);
-            Assert.Equal(Color.Black, Settings.Default.faceTxtColor);
+            this.AssertColoursShownAndSaved(Color.LightSteelBlue, Color.White, Color.Black);
         }
 
         [Fact]
