@@ -46,7 +46,7 @@ namespace AccurateStopWatch
             InitializeComponent(); 
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void frmStopWatch2_Load(object sender, EventArgs e)
         {
             // The timer runs from load onward, not only while timing, so the local clock updates
             // even when the stopwatch is idle.
@@ -212,12 +212,12 @@ namespace AccurateStopWatch
             this.pnlOptions.Visible = true;
         }
         // used to close setup and option panel on dismiss button
-        private void button1_Click(object sender, EventArgs e)
+        private void btnOptQuit_Click(object sender, EventArgs e)
         {
             this.pnlOptions.Visible = false;
         }
         // at click of check box, show local time on or off
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void cbxShowClk_CheckedChanged(object sender, EventArgs e)
         {
             if (this.cbxShowClk.Checked)
             {
@@ -236,11 +236,11 @@ namespace AccurateStopWatch
             // save setting for next time stopwatch is opened
             Settings.Default.dispLocTime = showLocalTime;
             // Save writes immediately on every toggle, including the toggles raised during
-            // Form1_Load.
+            // frmStopWatch2_Load.
             Settings.Default.Save();
         }
         // at click of check box, show about button in stopwatch or not
-        private void checkBox2_CheckedChanged(object sender, EventArgs e)
+        private void cbxAboutBtn_CheckedChanged(object sender, EventArgs e)
         {
             if (this.cbxAboutBtn.Checked)
             {
@@ -258,7 +258,7 @@ namespace AccurateStopWatch
             Settings.Default.Save();
         }
         // at click of check box, show reset and continue btn on or off
-        private void checkBox3_CheckedChanged(object sender, EventArgs e)
+        private void cbxResetCont_CheckedChanged(object sender, EventArgs e)
         {
             if (this.cbxResetCont.Checked)
             {
@@ -275,7 +275,7 @@ namespace AccurateStopWatch
             // save setting for next time user starts stopwatch form
             Settings.Default.Save();
         }
-        private void rbtnMainColor_CheckedChanged_1(object sender, EventArgs e)
+        private void rbtnMainColor_CheckedChanged(object sender, EventArgs e)
         {
             if(rbtnMainColor.Checked)
             {
@@ -572,7 +572,7 @@ namespace AccurateStopWatch
             this.cbxResetCont.TabIndex = 4;
             this.cbxResetCont.Text = "Show Reset && Continue Button ?";
             this.cbxResetCont.UseVisualStyleBackColor = false;
-            this.cbxResetCont.CheckedChanged += new System.EventHandler(this.checkBox3_CheckedChanged);
+            this.cbxResetCont.CheckedChanged += new System.EventHandler(this.cbxResetCont_CheckedChanged);
             // 
             // cbxAboutBtn
             // 
@@ -587,7 +587,7 @@ namespace AccurateStopWatch
             this.cbxAboutBtn.TabIndex = 3;
             this.cbxAboutBtn.Text = "Show About Button ?\r\n";
             this.cbxAboutBtn.UseVisualStyleBackColor = false;
-            this.cbxAboutBtn.CheckedChanged += new System.EventHandler(this.checkBox2_CheckedChanged);
+            this.cbxAboutBtn.CheckedChanged += new System.EventHandler(this.cbxAboutBtn_CheckedChanged);
             // 
             // cbxShowClk
             // 
@@ -603,7 +603,7 @@ namespace AccurateStopWatch
             this.cbxShowClk.Text = "Display Local Time Clock ?  ";
             this.cbxShowClk.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.cbxShowClk.UseVisualStyleBackColor = false;
-            this.cbxShowClk.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.cbxShowClk.CheckedChanged += new System.EventHandler(this.cbxShowClk_CheckedChanged);
             // 
             // gbxColorOpt
             // 
@@ -666,7 +666,7 @@ namespace AccurateStopWatch
             this.rbtnMainColor.TabStop = true;
             this.rbtnMainColor.Text = "Change Main Background Colour";
             this.rbtnMainColor.UseVisualStyleBackColor = false;
-            this.rbtnMainColor.CheckedChanged += new System.EventHandler(this.rbtnMainColor_CheckedChanged_1);
+            this.rbtnMainColor.CheckedChanged += new System.EventHandler(this.rbtnMainColor_CheckedChanged);
             // 
             // btnOptQuit
             // 
@@ -676,7 +676,7 @@ namespace AccurateStopWatch
             this.btnOptQuit.TabIndex = 2;
             this.btnOptQuit.Text = "Dismiss";
             this.btnOptQuit.UseVisualStyleBackColor = true;
-            this.btnOptQuit.Click += new System.EventHandler(this.button1_Click);
+            this.btnOptQuit.Click += new System.EventHandler(this.btnOptQuit_Click);
             // 
             // lblNoClkHeading
             // 
@@ -726,7 +726,7 @@ namespace AccurateStopWatch
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "StopWatch V.2.0";
             this.TopMost = true;
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.frmStopWatch2_Load);
             this.pnlOptions.ResumeLayout(false);
             this.gbxSetupOpt.ResumeLayout(false);
             this.gbxSetupOpt.PerformLayout();
