@@ -52,10 +52,9 @@ namespace AccurateStopWatch
             // even when the stopwatch is idle.
             tmrStopWatch.Start();
             // check saved settings to see if local time clock was selected - default= yes
-            bool showTime = Settings.Default.dispLocTime;
             // Setting Checked raises CheckedChanged only when the value differs from the designer
             // default (true). That handler also updates the labels and saves the setting.
-            if (showTime)
+            if (Settings.Default.dispLocTime)
             {
                 this.cbxShowClk.Checked = true;
             }
@@ -67,8 +66,7 @@ namespace AccurateStopWatch
             // fires when the saved value equals the designer default.
             this.showLocalTime = this.cbxShowClk.Checked;
             // check saved settings to see if reset and continue option was selected - default= no
-            bool showRandC = Settings.Default.dispResetCont;
-            if (showRandC)
+            if (Settings.Default.dispResetCont)
             {
                 this.cbxResetCont.Checked = true;
             }
@@ -80,8 +78,7 @@ namespace AccurateStopWatch
             // run.
             this.showResetCont = this.cbxResetCont.Checked;
             // check saved settings to see if about box button was selected - default= yes
-            bool showAbout = Settings.Default.dispAboutBox;
-            if (showAbout)
+            if (Settings.Default.dispAboutBox)
             {
                 this.cbxAboutBtn.Checked = true;
             }
